@@ -1,6 +1,7 @@
 using McMaster.Extensions.CommandLineUtils;
 using Mono.Cecil;
 using Mono.Cecil.Cil;
+using System;
 using System.IO.Compression;
 using System.Reflection.Emit;
 
@@ -17,5 +18,23 @@ namespace SingleExecutable
         public const char CompressionSeparator = ':';
         public const string LogFile = "SingleExecutable.log";
         public const string LoggingEnvironmentVariable = "SE_DEBUG";
+    }
+
+    static class Program
+    {
+        static int Main(string[] args)
+        {
+            var app = new CommandLineApplication { Name = "SingleExecutable" };
+            app.HelpOption();
+            var files = app.Argument("files", "Paths of the files to check", true);
+            app.OnExecute(() =>
+            {
+                foreach (var path in files.Values)
+                {
+                    Console.WriteLine(path + (Helpers.IsDotNetDll(path) ? ": .NET" : ": not .NET"));
+                }
+            });
+            return app.Execute(args);
+        }
     }
 }
